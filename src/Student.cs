@@ -43,7 +43,7 @@ public class Student
     }
 
     /// <summary>
-    /// Only this constructor sets Gpa, so it goes through the 0 to 4 clamp; the others leave Gpa at
+    /// Only this constructor sets Gpa, so it goes through the 0 to 4 check; the others leave Gpa at
     /// 0.
     /// </summary>
     public Student(string SID, string fName, string lName, double GPA)
